@@ -85,6 +85,8 @@ namespace ConfiguratorProfileLib.Tests
         public void LoadsADocumentFromText()
         {
             AssertProfiles(ClassFactory.FromXml(File.ReadAllText(ProfilesFile)));
+            // A profile with no content gets no Profile_Group.
+            Assert.Null(((Profile)ClassFactory.FromXml("<Profile ID='empty'/>")).Profile_Group);
         }
 
         [Fact]

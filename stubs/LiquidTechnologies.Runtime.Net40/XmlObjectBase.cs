@@ -134,9 +134,8 @@ namespace LiquidTechnologies.Runtime.Net40
         /// </summary>
         public virtual void FromXmlElement(XmlElement xmlElement, SerializationContext context)
         {
-            foreach (PropertyInfo property in BoundProperties())
+            foreach ((PropertyInfo property, object info) in BoundProperties())
             {
-                object info = property.GetCustomAttributes(true)[0];
                 XmlAttribute xmlAttribute;
                 XmlElement xmlChild;
                 switch (info)
@@ -237,9 +236,8 @@ namespace LiquidTechnologies.Runtime.Net40
         /// </summary>
         internal virtual void ToXmlElement(XmlElement xmlElement)
         {
-            foreach (PropertyInfo property in BoundProperties())
+            foreach ((PropertyInfo property, object info) in BoundProperties())
             {
-                object info = property.GetCustomAttributes(true)[0];
                 object value = property.GetValue(this);
                 switch (info)
                 {
@@ -320,11 +318,14 @@ namespace LiquidTechnologies.Runtime.Net40
         }
 
         /// <summary>
-        /// The public properties that carry a reader and writer attribute, in declaration order.
+        /// The public properties that carry a reader and writer attribute, with that attribute, in
+        /// declaration order.
         /// </summary>
-        private IEnumerable<PropertyInfo> BoundProperties()
+        private IEnumerable<(PropertyInfo, object)> BoundProperties()
         {
-            return GetType().GetProperties().Where(property => property.GetCustomAttributes(true).Length > 0).OrderBy(property => property.MetadataToken);
+            return GetType().GetProperties().OrderBy(property => property.MetadataToken)
+                .Select(property => (property, property.GetCustomAttributes(true).FirstOrDefault()))
+                .Where(bound => bound.Item2 != null);
         }
 
         /// <summary>
