@@ -796,7 +796,7 @@ namespace ConfiguratorProfileLib {
             LiquidTechnologies.Runtime.Net40.SerializationContext.Default.SchemaType = LiquidTechnologies.Runtime.Net40.SchemaType.Xsd2001;
             // This method runs once per application domain, through the field initializer, so each
             // alias is added only once.
-            LiquidTechnologies.Runtime.Net40.SerializationContext.Default.NamespaceAliases.Add("xs", "http://www.w3.org/2001/XMLSchema-instance");
+            LiquidTechnologies.Runtime.Net40.SerializationContext.Default.NamespaceAliases.Add("xs", "http://www.w3.org/2001/XMLSchema");
             LiquidTechnologies.Runtime.Net40.SerializationContext.Default.NamespaceAliases.Add("altova", "http://www.altova.com/xml-schema-extensions");
             // The returned 1 only initialises the field below; every Init later overwrites it with
             // 0.

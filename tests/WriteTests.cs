@@ -15,8 +15,9 @@ namespace ConfiguratorProfileLib.Tests
         {
             string written = ClassFactory.FromXmlFile(LoadTests.ProfilesFile).ToXml();
 
-            Assert.Contains("<Description xs:nil=\"true\" />", written);
-            Assert.Contains("<Signature xs:type=\"Condition\">", written);
+            Assert.Contains("xmlns:xs=\"http://www.w3.org/2001/XMLSchema\"", written);
+            Assert.Contains("<Description xsi:nil=\"true\" />", written);
+            Assert.Contains("<Signature xsi:type=\"Condition\">", written);
             Assert.Contains("<type>0</type>", written);
             Assert.Contains("<action step=\"2\">apt install cc</action>", written);
             XmlObjectBase reloaded = ClassFactory.FromXml(written);

@@ -22,7 +22,7 @@ namespace LiquidTechnologies.Runtime.Net40
         public SchemaType SchemaType { get; set; }
 
         /// <summary>
-        /// Prefix to namespace URI, for example "xs" to the schema-instance namespace.
+        /// Prefix to namespace URI, for example "xs" to the XML Schema namespace.
         /// </summary>
         public Dictionary<string, string> NamespaceAliases { get; } = new Dictionary<string, string>();
     }

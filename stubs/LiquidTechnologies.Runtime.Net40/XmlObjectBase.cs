@@ -211,7 +211,8 @@ namespace LiquidTechnologies.Runtime.Net40
 
         /// <summary>
         /// The object as an XML document, as indented text. The root element takes the object's
-        /// element name and declares the prefixes of the default context's namespace aliases.
+        /// element name and declares the prefixes of the default context's namespace aliases, and
+        /// "xsi" when none of them is bound to the schema-instance namespace.
         /// </summary>
         public string ToXml()
         {
@@ -221,6 +222,10 @@ namespace LiquidTechnologies.Runtime.Net40
             foreach (KeyValuePair<string, string> alias in SerializationContext.Default.NamespaceAliases)
             {
                 xmlRoot.SetAttribute("xmlns:" + alias.Key, alias.Value);
+            }
+            if (!SerializationContext.Default.NamespaceAliases.ContainsValue(XsiNamespace))
+            {
+                xmlRoot.SetAttribute("xmlns:xsi", XsiNamespace);
             }
             ToXmlElement(xmlRoot);
             StringBuilder xmlOut = new StringBuilder();
