@@ -211,8 +211,8 @@ namespace LiquidTechnologies.Runtime.Net40
 
         /// <summary>
         /// The object as an XML document, as indented text. The root element takes the object's
-        /// element name and declares the prefixes of the default context's namespace aliases, and
-        /// "xsi" when none of them is bound to the schema-instance namespace.
+        /// element name and declares the prefixes of the default context's namespace aliases and
+        /// the prefix of the schema-instance namespace.
         /// </summary>
         public string ToXml()
         {
@@ -223,10 +223,7 @@ namespace LiquidTechnologies.Runtime.Net40
             {
                 xmlRoot.SetAttribute("xmlns:" + alias.Key, alias.Value);
             }
-            if (!SerializationContext.Default.NamespaceAliases.ContainsValue(XsiNamespace))
-            {
-                xmlRoot.SetAttribute("xmlns:xsi", XsiNamespace);
-            }
+            xmlRoot.SetAttribute("xmlns:" + XsiPrefix(), XsiNamespace);
             ToXmlElement(xmlRoot);
             StringBuilder xmlOut = new StringBuilder();
             using (XmlWriter writer = XmlWriter.Create(xmlOut, new XmlWriterSettings { Indent = true, OmitXmlDeclaration = true }))
@@ -311,13 +308,20 @@ namespace LiquidTechnologies.Runtime.Net40
         }
 
         /// <summary>
-        /// Sets xsi:nil or xsi:type with the prefix that the default context binds to the
-        /// schema-instance namespace ("xsi" when it binds none).
+        /// The prefix that the default context binds to the schema-instance namespace, "xsi" when
+        /// it binds none.
+        /// </summary>
+        private static string XsiPrefix()
+        {
+            return SerializationContext.Default.NamespaceAliases.FirstOrDefault(alias => alias.Value == XsiNamespace).Key ?? "xsi";
+        }
+
+        /// <summary>
+        /// Sets xsi:nil or xsi:type with the schema-instance prefix.
         /// </summary>
         internal static void SetXsiAttribute(XmlElement xmlElement, string localName, string value)
         {
-            string prefix = SerializationContext.Default.NamespaceAliases.FirstOrDefault(alias => alias.Value == XsiNamespace).Key ?? "xsi";
-            XmlAttribute xmlAttribute = xmlElement.OwnerDocument.CreateAttribute(prefix, localName, XsiNamespace);
+            XmlAttribute xmlAttribute = xmlElement.OwnerDocument.CreateAttribute(XsiPrefix(), localName, XsiNamespace);
             xmlAttribute.Value = value;
             xmlElement.SetAttributeNode(xmlAttribute);
         }
