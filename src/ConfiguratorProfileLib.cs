@@ -40,43 +40,42 @@ namespace ConfiguratorProfileLib {
             _nsMap = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, System.Type>>();
             // One local holds each inner table in turn; it is pointed at a fresh dictionary before
             // the second table is filled, so the two maps never share an instance.
-            System.Collections.Generic.Dictionary<string, System.Type> typeMap_8 = null;
-            typeMap_8 = new System.Collections.Generic.Dictionary<string, System.Type>();
-            typeMap_8.Add("action", typeof(ConfiguratorProfileLib.Action));
-            typeMap_8.Add("Condition", typeof(ConfiguratorProfileLib.Condition));
-            typeMap_8.Add("Configuration", typeof(ConfiguratorProfileLib.Configuration));
-            typeMap_8.Add("Correction", typeof(ConfiguratorProfileLib.Correction));
-            typeMap_8.Add("Item", typeof(ConfiguratorProfileLib.Item));
-            typeMap_8.Add("Links", typeof(ConfiguratorProfileLib.Links));
-            typeMap_8.Add("option", typeof(ConfiguratorProfileLib.Option));
-            typeMap_8.Add("person", typeof(ConfiguratorProfileLib.Person));
-            typeMap_8.Add("Profile", typeof(ConfiguratorProfileLib.Profile));
-            typeMap_8.Add("Profile_Group", typeof(ConfiguratorProfileLib.Profile_Group));
-            typeMap_8.Add("Profile_Group_Choice", typeof(ConfiguratorProfileLib.Profile_Group_Choice));
-            typeMap_8.Add("ProfileSet", typeof(ConfiguratorProfileLib.ProfileSet));
-            typeMap_8.Add("Signature", typeof(ConfiguratorProfileLib.Signature));
-            typeMap_8.Add("SignatureType", typeof(ConfiguratorProfileLib.SignatureType));
-            typeMap_8.Add("statistics", typeof(ConfiguratorProfileLib.Statistics));
+            System.Collections.Generic.Dictionary<string, System.Type> typeMap = new System.Collections.Generic.Dictionary<string, System.Type>();
+            typeMap.Add("action", typeof(ConfiguratorProfileLib.Action));
+            typeMap.Add("Condition", typeof(ConfiguratorProfileLib.Condition));
+            typeMap.Add("Configuration", typeof(ConfiguratorProfileLib.Configuration));
+            typeMap.Add("Correction", typeof(ConfiguratorProfileLib.Correction));
+            typeMap.Add("Item", typeof(ConfiguratorProfileLib.Item));
+            typeMap.Add("Links", typeof(ConfiguratorProfileLib.Links));
+            typeMap.Add("option", typeof(ConfiguratorProfileLib.Option));
+            typeMap.Add("person", typeof(ConfiguratorProfileLib.Person));
+            typeMap.Add("Profile", typeof(ConfiguratorProfileLib.Profile));
+            typeMap.Add("Profile_Group", typeof(ConfiguratorProfileLib.Profile_Group));
+            typeMap.Add("Profile_Group_Choice", typeof(ConfiguratorProfileLib.Profile_Group_Choice));
+            typeMap.Add("ProfileSet", typeof(ConfiguratorProfileLib.ProfileSet));
+            typeMap.Add("Signature", typeof(ConfiguratorProfileLib.Signature));
+            typeMap.Add("SignatureType", typeof(ConfiguratorProfileLib.SignatureType));
+            typeMap.Add("statistics", typeof(ConfiguratorProfileLib.Statistics));
             // Dictionary.Add throws on a repeated key, so adding a duplicate name to this list
             // would fail the type initializer and make every ClassFactory call throw.
-            typeMap_8.Add("statitem", typeof(ConfiguratorProfileLib.Statitem));
-            typeMap_8.Add("statvalue", typeof(ConfiguratorProfileLib.Statvalue));
-            typeMap_8.Add("test", typeof(ConfiguratorProfileLib.Test));
+            typeMap.Add("statitem", typeof(ConfiguratorProfileLib.Statitem));
+            typeMap.Add("statvalue", typeof(ConfiguratorProfileLib.Statvalue));
+            typeMap.Add("test", typeof(ConfiguratorProfileLib.Test));
             // The key 'type' maps to this namespace's Type class; inside this namespace an
             // unqualified Type would mean that class, which is why the map's value type is written
             // as System.Type.
-            typeMap_8.Add("type", typeof(ConfiguratorProfileLib.Type));
-            typeMap_8.Add("URLType", typeof(ConfiguratorProfileLib.URLType));
-            _nsMap.Add("", typeMap_8);
+            typeMap.Add("type", typeof(ConfiguratorProfileLib.Type));
+            typeMap.Add("URLType", typeof(ConfiguratorProfileLib.URLType));
+            _nsMap.Add("", typeMap);
             _ISignatureTypeMap = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, System.Type>>();
-            typeMap_8 = new System.Collections.Generic.Dictionary<string, System.Type>();
+            typeMap = new System.Collections.Generic.Dictionary<string, System.Type>();
             // SignatureType, Condition and Signature are also in _nsMap, but
             // ISignatureTypeCreateObject never consults _nsMap, so listing them here is what lets
             // it build them.
-            typeMap_8.Add("SignatureType", typeof(ConfiguratorProfileLib.SignatureType));
-            typeMap_8.Add("Condition", typeof(ConfiguratorProfileLib.Condition));
-            typeMap_8.Add("Signature", typeof(ConfiguratorProfileLib.Signature));
-            _ISignatureTypeMap.Add("", typeMap_8);
+            typeMap.Add("SignatureType", typeof(ConfiguratorProfileLib.SignatureType));
+            typeMap.Add("Condition", typeof(ConfiguratorProfileLib.Condition));
+            typeMap.Add("Signature", typeof(ConfiguratorProfileLib.Signature));
+            _ISignatureTypeMap.Add("", typeMap);
         }
         
         /// <summary>
