@@ -167,17 +167,13 @@ namespace ConfiguratorProfileLib {
         /// caller as null.
         /// </summary>
         public static ISignatureType ISignatureTypeCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.Net40.SerializationContext context) {
-            ConfiguratorProfileLib.ISignatureType xmlIface = null;
             string elName = LiquidTechnologies.Runtime.Net40.ClassFactoryHelper.GetElementType(xmlParent);
             if ((elName == "")) {
                 return new ConfiguratorProfileLib.SignatureType();
             }
-            if ((xmlIface == null)) {
-                // The 'as' cast gives null, not an exception, for any created object that does not
-                // implement ISignatureType; Condition implements it.
-                xmlIface = (LiquidTechnologies.Runtime.Net40.ClassFactoryHelper.CreateObject(ConfiguratorProfileLib.ClassFactory._ISignatureTypeMap, elName, LiquidTechnologies.Runtime.Net40.ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as ConfiguratorProfileLib.ISignatureType);
-            }
-            return xmlIface;
+            // The 'as' cast gives null, not an exception, for any created object that does not
+            // implement ISignatureType; Condition implements it.
+            return (LiquidTechnologies.Runtime.Net40.ClassFactoryHelper.CreateObject(ConfiguratorProfileLib.ClassFactory._ISignatureTypeMap, elName, LiquidTechnologies.Runtime.Net40.ClassFactoryHelper.GetElementTypeNamespaceUri(xmlParent), context) as ConfiguratorProfileLib.ISignatureType);
         }
     }
     
