@@ -458,7 +458,7 @@ namespace ConfiguratorProfileLib
         /// <summary>
         /// Property for the attribute ID (namespace = , no target)
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("ID", "", true, @Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("ID", "", true, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string ID
         {
             get
@@ -670,7 +670,7 @@ namespace ConfiguratorProfileLib
                 this.m_Type = value;
             }
         }
-        [ElementInfoSeqPrimOpt("check", "", true, null, @Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [ElementInfoSeqPrimOpt("check", "", true, null, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string Check
         {
             get
@@ -803,7 +803,7 @@ namespace ConfiguratorProfileLib
         /// <summary>
         /// Property for the attribute negate (namespace = , no target)
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("negate", "", true, @Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("negate", "", true, Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public bool? Negate
         {
             get
@@ -835,7 +835,7 @@ namespace ConfiguratorProfileLib
                 this.m_Type = value;
             }
         }
-        [ElementInfoAllPrimMnd("check", "", null, @Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [ElementInfoAllPrimMnd("check", "", null, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string Check
         {
             get
@@ -850,7 +850,7 @@ namespace ConfiguratorProfileLib
                 this.m_Check = value;
             }
         }
-        [ElementInfoAllPrimOpt("data", "", true, "IsNilData", @Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [ElementInfoAllPrimOpt("data", "", true, "IsNilData", Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string Data
         {
             get
@@ -995,7 +995,7 @@ namespace ConfiguratorProfileLib
         /// <summary>
         /// Property for the attribute negate (namespace = , no target)
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("negate", "", true, @Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("negate", "", true, Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public bool? Negate
         {
             get
@@ -1025,7 +1025,7 @@ namespace ConfiguratorProfileLib
                 this.m_Type = value;
             }
         }
-        [ElementInfoAllPrimMnd("check", "", null, @Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [ElementInfoAllPrimMnd("check", "", null, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string Check
         {
             get
@@ -1039,7 +1039,7 @@ namespace ConfiguratorProfileLib
                 this.m_Check = value;
             }
         }
-        [ElementInfoAllPrimOpt("data", "", true, "IsNilData", @Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [ElementInfoAllPrimOpt("data", "", true, "IsNilData", Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string Data
         {
             get
@@ -1161,7 +1161,7 @@ namespace ConfiguratorProfileLib
         /// <summary>
         /// get/set the value of the primitive mix type 
         /// </summary>
-        [PrimitiveValueInfoAttribute( @Conversions.ConversionType.Int, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfoAttribute( Conversions.ConversionType.Int, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public int PrimitiveValue
         {
             get
@@ -1267,7 +1267,7 @@ namespace ConfiguratorProfileLib
         /// <summary>
         /// Property for the attribute description (namespace = , no target)
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("description", "", true, @Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("description", "", true, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string Description
         {
             get
@@ -1290,7 +1290,7 @@ namespace ConfiguratorProfileLib
         /// <summary>
         /// get/set the value of the primitive mix type 
         /// </summary>
-        [PrimitiveValueInfoAttribute( @Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfoAttribute( Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net40.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get
