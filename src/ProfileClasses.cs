@@ -9,11 +9,8 @@
  * deep copy under the same element name.
  */
 using System;
-using System.IO;
 
 using LiquidTechnologies.Runtime.Net40;
-using System.Xml.Serialization;
-using ConfiguratorProfileLib;
 
 
 
