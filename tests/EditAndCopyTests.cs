@@ -1,6 +1,6 @@
 /*
- * Jobs 4, 5 and 6: building and editing a document in code through the generated classes, deep
- * copies, and the enumeration texts, with the setter rules they rest on.
+ * Building and editing a document in code through the generated classes, deep copies, and the
+ * enumeration texts, with the setter rules they rest on.
  */
 namespace ConfiguratorProfileLib.Tests
 {

@@ -1,6 +1,6 @@
 /*
- * Jobs 1 and 2: loading a document through ClassFactory, and building each Signature element by
- * its xsi:type, with the error paths of loading.
+ * Loading a document through ClassFactory, and building each Signature element by its xsi:type,
+ * with the error paths of loading.
  */
 namespace ConfiguratorProfileLib.Tests
 {

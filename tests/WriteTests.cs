@@ -1,6 +1,6 @@
 /*
- * Job 3: writing an object tree back out as XML with ToXml, so that what is loaded, written and
- * loaded again is the same tree.
+ * Writing an object tree back out as XML with ToXml, so that what is loaded, written and loaded
+ * again is the same tree.
  */
 namespace ConfiguratorProfileLib.Tests
 {
